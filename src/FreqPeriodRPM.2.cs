@@ -8,7 +8,7 @@ namespace JI_820_AppRelease1
     /// RPM shown to the user. All results use the same base: one cycle takes (CTM + 1) * (360 /
     /// phaseResolution) clock ticks.
     /// </summary>
-    public class FreqPeriodRPM
+    public partial class FreqPeriodRPM
     {
         /// <summary>
         /// Frequency falls as CTM rises, so raising frequency means lowering CTM. Returns false and
