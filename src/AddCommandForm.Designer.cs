@@ -197,7 +197,8 @@ namespace JI_820_AppRelease1
             "Wait",
             "Reset Position",
             "Set Direction",
-            "Set Freq,Per,RPM"});
+            "Set Freq,Per,RPM",
+            "Move Pulses"});
             this.CMDselectComboBox.Location = new System.Drawing.Point(22, 64);
             this.CMDselectComboBox.Name = "CMDselectComboBox";
             this.CMDselectComboBox.Size = new System.Drawing.Size(111, 21);

@@ -678,7 +678,6 @@ namespace JI_820_AppRelease1
           this.encoderMotionGroupBox.TabIndex = 87;
           this.encoderMotionGroupBox.TabStop = false;
           this.encoderMotionGroupBox.Text = "Encoder Motion";
-          this.encoderMotionGroupBox.Visible = false;
           // 
           // encoderMotionStopButton
           // 

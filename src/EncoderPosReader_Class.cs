@@ -55,12 +55,12 @@ namespace JI_820_AppRelease1
             // A negative revolution at cycle 1, phase 1 is moved down by one revolution, so "-3"
             // becomes "-4" at that exact point.
             adjustNegitiveRev(EncoderRev, EncoderCycle, EncoderPhase, out EncoderRevCor);
-            EncoderRev = EncoderRevCor;
 
 
 
-            // Look at pulse count
+            // Look at pulse count, from the revolution as read (as Form1.pulseCountDispaly does)
             pulseCountMethod(EncoderRev, EncoderCycle, EncoderPhase, out pulseCount, out pulseCountOVR);
+            EncoderRev = EncoderRevCor;
            
 
 
