@@ -178,6 +178,7 @@ namespace JI_820_AppRelease1
         // RUN
         private int runCommand()
         {
+            if (setModeFreeRunCommand() != 0) return -1;
             if (Form1.JI820_IO.Run(1) != 0) return -1;
             CMDListExForm.encoderMotionRunFlag = true;
             return 0;

@@ -206,12 +206,12 @@ namespace FTD2XX_NET
             return "!";
         }
 
-        // Moves a running unit by the pulses due since it was last asked, at
-        // f = 40 MHz / ((CTM + 1) * (360 / phase resolution)) pulses a second.
+        // Moves a running unit by the counts due since it was last asked: four counts a cycle,
+        // at f = 40 MHz / ((CTM + 1) * (360 / phase resolution)) cycles a second.
         private static void Advance()
         {
             if (!running) return;
-            double frequency = 40000000.0 / ((cycleTimeMult + 1) * (360.0 / phaseResolution));
+            double frequency = 4 * 40000000.0 / ((cycleTimeMult + 1) * (360.0 / phaseResolution));
             long due = (long)((clock.Elapsed.TotalSeconds - runSince) * frequency);
             if (quadMode == 4 && due >= movesLeft)
             {

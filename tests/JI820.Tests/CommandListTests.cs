@@ -143,7 +143,7 @@ public class CommandListTests : UiTest
     public void ExecuteRunsTheListOnTheUnit()
     {
         Connect(main);
-        OpenList("SetFreq 00270f", "Dir CCW", "Run", "Wait 0.2", "Stop");
+        OpenList("SetFreq 00270f", "Dir CCW", "Move 5", "Run", "Wait 0.2", "Stop");
         Ui.Click(list, "runButton");
         Assert.True(Ui.WaitFor(() => Text("encoderStatusTextBox") == "Running"));
         Assert.True(Ui.WaitFor(() => !CMDListExForm.runFlag));
