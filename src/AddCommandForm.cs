@@ -97,6 +97,10 @@ namespace JI_820_AppRelease1
             // The first space-separated token is the command keyword; any argument follows it.
             string[] strArray = CMDstr.Split(' ');
 
+            // A rate command's own multiplier is what Save encodes again, unless it is changed.
+            int CTM;
+            if ((strArray.Length == 2) && FreqPeriodRPM_OBJ1.convertFreqPerRPMCommandToCTM(CMDstr, out CTM)) Form1.cycleTimeMultiplier_Global = CTM;
+
             switch (strArray[0])
             {
                 case "Stop":

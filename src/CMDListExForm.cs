@@ -1126,6 +1126,7 @@ namespace JI_820_AppRelease1
                 if (CopyDataBuffer.Count.ToString() != numberToPaste.ToString())
                 {
                     MessageBox.Show("Source size does not match target size", "Warning");
+                    return;
                 }
 
                  numberToPaste = 0;
@@ -1160,6 +1161,7 @@ namespace JI_820_AppRelease1
                 if (CopyDataBuffer.Count.ToString() != numberToPaste.ToString())
                 {
                     MessageBox.Show("Source size does not match target size", "Warning");
+                    return;
                 }
 
                  numberToPaste = 0;
@@ -1248,6 +1250,7 @@ namespace JI_820_AppRelease1
             }
 
             addAdditionalDGV_Rows(2*CopyDataBuffer.Count);                          // add buffer for buffer length to be copied
+            int copyCount = CopyDataBuffer.Count;                                   // length of the copy itself
 
             int firstRow = dataGridView1.Rows.IndexOf(dataGridView1.SelectedRows[0]);       // row where new space is to created
 
@@ -1282,6 +1285,8 @@ namespace JI_820_AppRelease1
                 i++;
             }
 
+            // the copy buffer keeps only the copied commands
+            CopyDataBuffer.RemoveRange(copyCount, CopyDataBuffer.Count - copyCount);
         }
 
         private void saveAsFileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1321,6 +1326,7 @@ namespace JI_820_AppRelease1
                 FileSaveClass1 Fdata1 = new FileSaveClass1();
                 Stream stream = openFileDialog1.OpenFile();
                 BinaryFormatter bformatter = new BinaryFormatter();
+                bformatter.Binder = new FileSaveBinder();
 
                 // try to open file with binary format, if fails, output error message
                 try
@@ -1331,7 +1337,7 @@ namespace JI_820_AppRelease1
                 catch (Exception)
                 {
                     stream.Close();
-                    fatalErrorMessage("Incompatable File Format! No paratemers have been loaded!");
+                    warningMessage("Incompatable File Format! No paratemers have been loaded!");
                     return;
                 }
                 stream.Close();

@@ -40,6 +40,9 @@ namespace JI_820_AppRelease1
                 return -1;
             }
 
+            // Wait, Dir, Move and the Set commands need their argument
+            string[] argumentCommands = { "Wait", "Dir", "Move", "SetFreq", "SetPer", "SetRPM" };
+            if ((CMDstrArr.Length < 2) && (Array.IndexOf(argumentCommands, CMDstrArr[0]) >= 0)) return -1;
 
             // Returns 0 on success and -1 on any hardware or parse failure; in USB bypass mode,
             // hardware errors for Reset, Dir, Move and the Set commands are forced to 0.

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using System.Collections;
@@ -81,5 +82,19 @@ namespace JI_820_AppRelease1
         /// </summary>
         public ArrayList encoderCommandExecList_Fsave = CMDListExForm.encoderCommandExecList_Fsave;
 
+    }
+
+    /// <summary>
+    /// Lets a file being opened hold only the types that FileSaveClass1 saves, so that no other
+    /// object is built from it; any other type fails the open.
+    /// </summary>
+    class FileSaveBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            if (typeName == typeof(FileSaveClass1).FullName) return typeof(FileSaveClass1);
+            if (typeName == typeof(ArrayList).FullName) return typeof(ArrayList);
+            throw new SerializationException("Unexpected type in file: " + typeName);
+        }
     }
 }

@@ -297,6 +297,7 @@ namespace JI_820_AppRelease1
                 {
                     disconnectUSB_JI640();
                     USBconnectionLostMessage();
+                    return;
                 }
 
                 if (JI820_IO.SetOutputSiganls(false) != 0)  // Reset OutputSignal flag
@@ -1414,6 +1415,7 @@ namespace JI_820_AppRelease1
                 FileSaveClass1 fileSave = new FileSaveClass1();
                 Stream myStream = openFileDialog1.OpenFile();
                 System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                binaryFormatter.Binder = new FileSaveBinder();
                 try
                 {
                     fileSave = (FileSaveClass1)binaryFormatter.Deserialize(myStream);

@@ -182,6 +182,7 @@ namespace JI_820_AppRelease1 {
                     return -1; 
                 }
                 if (device_name.Contains("JI-820")) {
+                    if (JI820Count < deviceSN.Length) deviceSN[JI820Count] = ftdiDeviceList[n].SerialNumber;
                     JI820Count++;
                 }
             }

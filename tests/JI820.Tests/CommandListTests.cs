@@ -95,6 +95,8 @@ public class CommandListTests : UiTest
             Ui.Click(d, "addCMDbutton");
         });
         Assert.Equal("Wait 0.5", Command(2));
+        Ui.Modal(() => DoubleClick(10), d => Ui.Click(d, "addCMDbutton"));
+        Assert.Equal("SetFreq 00270f", Command(10));
 
         list.Close();
         string first = null;
@@ -127,6 +129,9 @@ public class CommandListTests : UiTest
         ContextMenu("Copy", 2, 3);
         ContextMenu("Paste", 0, 1);
         Assert.Equal("Run Encoder", Description(0));
+        Assert.Equal(new[] { "Source size does not match target size" }, Ui.Modal(() => ContextMenu("Paste", 0, 1, 2, 3)));
+        Assert.Equal(new[] { "Source size does not match target size" }, Ui.Modal(() => ContextMenu("Paste", 3, 2, 1, 0)));
+        Assert.Equal("Run Run Reset", Command(0) + " " + Command(2) + " " + Command(4));
         ContextMenu("Delete", 4, 5);
         Assert.Equal("Run Run ", Command(0) + " " + Command(2) + " " + Command(4));
 
@@ -135,8 +140,10 @@ public class CommandListTests : UiTest
         ContextMenu("Copy", 2, 3);
         ContextMenu("Insert - Copy Buffer", 0);
         Assert.Equal("Run Blank Run Run", Command(0) + " " + Command(2) + " " + Command(4) + " " + Command(6));
-        ContextMenu("Cut", 2, 3);
-        Assert.Equal("Run Run Run ", Command(0) + " " + Command(2) + " " + Command(4) + " " + Command(6));
+        ContextMenu("Insert - Copy Buffer", 2);
+        Assert.Equal("Run Run Blank Run Run ", Command(0) + " " + Command(2) + " " + Command(4) + " " + Command(6) + " " + Command(8) + " " + Command(10));
+        ContextMenu("Cut", 4, 5);
+        Assert.Equal("Run Run Run Run ", Command(0) + " " + Command(2) + " " + Command(4) + " " + Command(6) + " " + Command(8));
     }
 
     [Fact]
@@ -209,10 +216,16 @@ public class CommandListTests : UiTest
 
         Form1.cyclesPerRev_Global = 200;
         CMDListExForm.encoderCommandExecList_Fsave.Clear();
+        Connect(main);
         OpenList();
         Ui.Modal(() => Ui.Item(list, "openFileToolStripMenuItem").PerformClick(), d => Ui.FileDialog(d, path));
         Assert.Equal("Stop Encoder|Wait for 0.3 Seconds", Description(0) + "|" + Description(2));
         Assert.Equal(50, Form1.cyclesPerRev_Global);
+
+        File.WriteAllText(path, "not a settings file");
+        var messages = Ui.Modal(() => Ui.Item(list, "openFileToolStripMenuItem").PerformClick(), d => Ui.FileDialog(d, path));
+        Assert.Equal(new[] { "Warning: Incompatable File Format! No paratemers have been loaded!" }, messages);
+        Assert.Equal("00", UnitStatus());
         File.Delete(path);
 
         Form about = null;
