@@ -599,7 +599,7 @@ namespace JI_820_AppRelease1
                 }
               
                 exMenu.Show(dataGridView1, new Point(e.X, e.Y));                // Load pop-up at location of click
-                exMenu.ItemClicked += new ToolStripItemClickedEventHandler(contexMenuuu_ItemClicked);   // Get event type when clicked
+                exMenu.ItemClicked += new ToolStripItemClickedEventHandler(contextMenu_ItemClicked);   // Get event type when clicked
             }
         }
 
@@ -608,7 +608,7 @@ namespace JI_820_AppRelease1
          
          }
 
-         private void contexMenuuu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+         private void contextMenu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
          {
              ToolStripItem item = e.ClickedItem;
              string itemString = item.ToString();

@@ -66,10 +66,10 @@ namespace JI_820_AppRelease1
 
                 case "Wait":
                     // Start WAIT timer
-                    decimal timeUs = 1000m * (Convert.ToDecimal(CMDstrArr[1]));
-                    // The name says microseconds, but seconds times 1000 gives milliseconds: "Wait
-                    // 2.5" gives 2500, which is compared with ElapsedMilliseconds.
-                    startWaitTimer((int)timeUs);
+                    decimal timeMs = 1000m * (Convert.ToDecimal(CMDstrArr[1]));
+                    // Seconds times 1000 gives milliseconds: "Wait 2.5" gives 2500, which is
+                    // compared with ElapsedMilliseconds.
+                    startWaitTimer((int)timeMs);
                     comandError = 0;
                     break;
 

@@ -432,16 +432,16 @@ namespace JI_820_AppRelease1
         //------------------------
         public string GetPeriodMax()
         {
-            string minString;
+            string maxString;
 
-            minString  = ((100000.1 * (90d / 
+            maxString  = ((100000.1 * (90d / 
                                Form1.phaseResolution_Global)).ToString("N2"));
 
 
 
-            minString = String.Format("{0:N2}", minString);
+            maxString = String.Format("{0:N2}", maxString);
 
-            return "Max: " + minString + " uS";
+            return "Max: " + maxString + " uS";
 
 
         }
@@ -464,14 +464,14 @@ namespace JI_820_AppRelease1
         //------------------------
         public string GetFreqMax()
         {
-            string minString;
+            string maxString;
 
-            minString = ((5000000 * (Form1.phaseResolution_Global /
+            maxString = ((5000000 * (Form1.phaseResolution_Global /
                                 90d)).ToString("N2"));
 
-            minString = String.Format("{0:N2}", minString);
+            maxString = String.Format("{0:N2}", maxString);
 
-            return "Max: " + minString + " Hz";
+            return "Max: " + maxString + " Hz";
         }
 
         //------------------------
@@ -490,16 +490,15 @@ namespace JI_820_AppRelease1
         //-------------------------
         public string GetRPMMax()
         {
-            // The names say min, but this is the maximum RPM.
-            double minRPM = 5000000 * (Form1.phaseResolution_Global / 90d);
+            double maxRPM = 5000000 * (Form1.phaseResolution_Global / 90d);
 
-            minRPM = minRPM * 60 / Form1.cyclesPerRev_Global;
+            maxRPM = maxRPM * 60 / Form1.cyclesPerRev_Global;
 
-            string minRPMstring = minRPM.ToString("N2");
+            string maxRPMstring = maxRPM.ToString("N2");
 
-            minRPMstring = String.Format("{0:N2}", minRPMstring);
+            maxRPMstring = String.Format("{0:N2}", maxRPMstring);
 
-            return "Max: " + minRPMstring + " RPM";
+            return "Max: " + maxRPMstring + " RPM";
 
 
         }

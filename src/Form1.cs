@@ -1174,30 +1174,30 @@ namespace JI_820_AppRelease1
         {
             Int64 cntPhase, cntCycle, cntRev;
             cntPhase = 0; cntCycle = 0; cntRev = 0;
-            string tmpStrzz = encoderRevTextBox.Text;
-            if (tmpStrzz.Contains("-"))
+            string tmpStr = encoderRevTextBox.Text;
+            if (tmpStr.Contains("-"))
             {
                 cntPhase = 5 - Convert.ToInt64(encoderPhase, 10);
                 cntCycle = (cyclesPerRev_Global - Convert.ToInt64(encoderCycle, 10)) * 4;
                 //+ Make plus and add
-                tmpStrzz = encoderRev.TrimStart('-');
-                cntRev = Convert.ToInt64(tmpStrzz, 10) * cyclesPerRev_Global * 4;
+                tmpStr = encoderRev.TrimStart('-');
+                cntRev = Convert.ToInt64(tmpStr, 10) * cyclesPerRev_Global * 4;
 
-                tmpStrzz = (cntPhase + cntCycle + cntRev).ToString();
+                tmpStr = (cntPhase + cntCycle + cntRev).ToString();
 
-                pulseCNTtextBox.Text = '-' + tmpStrzz;
+                pulseCNTtextBox.Text = '-' + tmpStr;
             }
             else
             {
                 cntPhase = Convert.ToInt64(encoderPhase, 10) - 1;
                 cntCycle = (Convert.ToInt64(encoderCycle, 10) - 1) * 4;
                 //+ Make plus and add
-                tmpStrzz = encoderRev.TrimStart('+');
-                cntRev = Convert.ToInt64(tmpStrzz, 10) * cyclesPerRev_Global * 4;
+                tmpStr = encoderRev.TrimStart('+');
+                cntRev = Convert.ToInt64(tmpStr, 10) * cyclesPerRev_Global * 4;
                 pulseCNTtextBox.Text = (cntPhase + cntCycle + cntRev).ToString();
             }
-            tmpStrzz = (cntPhase + cntCycle + cntRev).ToString();
-            if (tmpStrzz.Length < 20)
+            tmpStr = (cntPhase + cntCycle + cntRev).ToString();
+            if (tmpStr.Length < 20)
             {
                 pulseCNTtextBoxLabel.Visible = false;
             }

@@ -48,7 +48,7 @@ public class CommandListTests : UiTest
         list.dataGridView1.CurrentCell = list.dataGridView1[0, rows[0]];
         list.dataGridView1.ClearSelection();
         foreach (int row in rows) list.dataGridView1.Rows[row].Selected = true;
-        typeof(CMDListExForm).GetMethod("contexMenuuu_ItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+        typeof(CMDListExForm).GetMethod("contextMenu_ItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(list, new object[] { list.dataGridView1, new ToolStripItemClickedEventArgs(new ToolStripMenuItem(item)) });
     }
 
