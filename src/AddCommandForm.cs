@@ -504,7 +504,7 @@ namespace JI_820_AppRelease1
             double doubleVarTest;
             try
             {
-                 doubleVarTest = Convert.ToDouble(Convert.ToDouble(s));
+                 doubleVarTest = Convert.ToDouble(s);
             }
             catch
             {
@@ -546,7 +546,7 @@ namespace JI_820_AppRelease1
             double doubleVarTest;
             try
             {
-                 doubleVarTest = Convert.ToDouble(Convert.ToDouble(s));
+                 doubleVarTest = Convert.ToDouble(s);
             }
             catch
             {
@@ -582,7 +582,7 @@ namespace JI_820_AppRelease1
             double doubleVarTest;
             try
             {
-                 doubleVarTest = Convert.ToDouble(Convert.ToDouble(s));  // this tests for a valid decimal value
+                 doubleVarTest = Convert.ToDouble(s);  // this tests for a valid decimal value
             }
             catch
             {

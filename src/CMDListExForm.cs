@@ -1123,7 +1123,7 @@ namespace JI_820_AppRelease1
                 }
 
                 // Check if there is enough horizontal space
-                if (CopyDataBuffer.Count.ToString() != numberToPaste.ToString())
+                if (CopyDataBuffer.Count != numberToPaste)
                 {
                     MessageBox.Show("Source size does not match target size", "Warning");
                     return;
@@ -1158,7 +1158,7 @@ namespace JI_820_AppRelease1
                 }
 
                 // Check if there is enough horizontal space
-                if (CopyDataBuffer.Count.ToString() != numberToPaste.ToString())
+                if (CopyDataBuffer.Count != numberToPaste)
                 {
                     MessageBox.Show("Source size does not match target size", "Warning");
                     return;

@@ -154,7 +154,7 @@ namespace JI_820_AppRelease1
             {
                 double tmpVal;
                 string resultStr;
-                tmpVal = (double)signalVoltage_Global / 1.0E3;
+                tmpVal = signalVoltage_Global / 1.0E3;
                 resultStr = String.Format("{0:f2}", tmpVal);
                 toolStripStatus_Voltage.Text = "Signal Voltage = " + resultStr + "V";
             }
@@ -220,7 +220,7 @@ namespace JI_820_AppRelease1
                 freeRunButton.Checked = false;
                 movePulsesButton.Checked = true;
             }
-            pulseMoveCntUpDown.Value = (decimal)pulseMoveCount_Global;
+            pulseMoveCntUpDown.Value = pulseMoveCount_Global;
 
             // Update Rotation Direction
             if (rotationDirCW_Global == true)
@@ -967,10 +967,10 @@ namespace JI_820_AppRelease1
                 uint readStatus;
                 readStatus = System.Convert.ToUInt16(quadStatus, 16);
                 readStatus = readStatus & 0x0F;  // Bit7: Program Met-SS Flag, do not care when read back.....
-                if (readStatus == (uint)0 ||
-                    readStatus == (uint)1 ||
-                    readStatus == (uint)2 ||
-                    readStatus == (uint)8)
+                if (readStatus == 0 ||
+                    readStatus == 1 ||
+                    readStatus == 2 ||
+                    readStatus == 8)
                 {
                     return ((int)readStatus);
                 }
@@ -994,13 +994,13 @@ namespace JI_820_AppRelease1
                 uint readStatus;
                 readStatus = System.Convert.ToUInt16(quadStatus, 16);
                 readStatus = readStatus & 0x80;  // bit7 = 1: indicates of roll-over
-                if (readStatus > (uint)0)
+                if (readStatus > 0)
                 {
                     return (1);
                 }
                 else
                 {
-                    return ((int)0);
+                    return (0);
                 }
             }
 
@@ -1531,7 +1531,7 @@ namespace JI_820_AppRelease1
             }
 
 
-            quadrature_rad = (2.0 * Math.PI) * (float)pulseCNT / ((float)setCycles * 4.0);
+            quadrature_rad = (2.0 * Math.PI) * pulseCNT / (setCycles * 4.0);
 
             x = -RotaryDisplay_RotorLen * Math.Cos(quadrature_rad);
             y = RotaryDisplay_RotorLen * Math.Sin(quadrature_rad);
@@ -1539,7 +1539,7 @@ namespace JI_820_AppRelease1
             g = Graphics.FromImage(bmp);
             g.Clear(Color.White);
             g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            g.DrawEllipse(new Pen(Color.Black, 2), (int)0, (int)0, RotaryDisplay_WIDTH, RotaryDisplay_HEIGHT);
+            g.DrawEllipse(new Pen(Color.Black, 2), 0, 0, RotaryDisplay_WIDTH, RotaryDisplay_HEIGHT);
             g.DrawLine(new Pen(Color.Red, 1), new Point(RotaryDisplay_cx, RotaryDisplay_cy), new Point(RotaryDisplay_cx + (int)y, RotaryDisplay_cy + (int)x));
             // Draw Tick marks
             double ang;
@@ -1547,7 +1547,7 @@ namespace JI_820_AppRelease1
             double tLenST_out, tLenST_in, tLenST_out_x, tLenST_out_y, tLenST_in_x, tLenST_in_y;
             for (int i = 0; i < 360; i += 90)
             {
-                ang = (2.0 * Math.PI) * (float)i / 360.0;
+                ang = (2.0 * Math.PI) * i / 360.0;
                 tLenST = 3.0;
                 tLenST_out = -(RotaryDisplay_RotorLen + tLenST) * Math.Cos(ang); // So endpoint will be drawn not centered on circle
                 tLenST_out_y = (RotaryDisplay_RotorLen + tLenST) * Math.Sin(ang);
