@@ -1216,7 +1216,7 @@ namespace JI_820_AppRelease1
                     cycleTimeMultiplier_Global += 1;
                 else
                 {
-                    CycleFreqUpDown.Value = 100;
+                    CycleFreqUpDown.Value = cycleFreqPeriodRPMCNT;
                     return;
                 }
             }
@@ -1226,12 +1226,12 @@ namespace JI_820_AppRelease1
                     cycleTimeMultiplier_Global -= 1;
                 else
                 {
-                    CycleFreqUpDown.Value = 100;
+                    CycleFreqUpDown.Value = cycleFreqPeriodRPMCNT;
                     return;
                 }
             }
             CycleFreqPeriodRPMTextBox_Update();
-            CycleFreqUpDown.Value = 100;
+            CycleFreqUpDown.Value = cycleFreqPeriodRPMCNT;
         }
         //------------------------------------------------------
         private void cyclePeriodUpDown_ValueChanged(object sender, EventArgs e)
@@ -1244,7 +1244,7 @@ namespace JI_820_AppRelease1
                 }
                 else
                 {
-                    cyclePeriodUpDown.Value = 100;
+                    cyclePeriodUpDown.Value = cycleFreqPeriodRPMCNT;
                     return;
                 }
             }
@@ -1256,12 +1256,12 @@ namespace JI_820_AppRelease1
                 }
                 else
                 {
-                    cyclePeriodUpDown.Value = 100;
+                    cyclePeriodUpDown.Value = cycleFreqPeriodRPMCNT;
                     return;
                 }
             }
             CycleFreqPeriodRPMTextBox_Update();
-            cyclePeriodUpDown.Value = 100;
+            cyclePeriodUpDown.Value = cycleFreqPeriodRPMCNT;
         }
         //------------------------------------------------------
         private void RPMTextBox_ValueChanged(object sender, EventArgs e)
@@ -1272,7 +1272,7 @@ namespace JI_820_AppRelease1
                     cycleTimeMultiplier_Global += 1;
                 else
                 {
-                    RPMUpDown.Value = 100;
+                    RPMUpDown.Value = cycleFreqPeriodRPMCNT;
                     return;
                 }
             }
@@ -1282,12 +1282,12 @@ namespace JI_820_AppRelease1
                     cycleTimeMultiplier_Global -= 1;
                 else
                 {
-                    RPMUpDown.Value = 100;
+                    RPMUpDown.Value = cycleFreqPeriodRPMCNT;
                     return;
                 }
             }
             CycleFreqPeriodRPMTextBox_Update();
-            RPMUpDown.Value = 100;
+            RPMUpDown.Value = cycleFreqPeriodRPMCNT;
         }
         //------------------------------------------------------
         private void CycleFreqPeriodRPMTextBox_Update()
